@@ -25,17 +25,12 @@ namespace XenonMKV.My {
         public static MySettings Default {
             get {
                 
-                if ((addedHandler == false)) {
-                    object obj = addedHandlerLockObject;
-                    global::System.Threading.Monitor.Enter(obj);
-                    try {
-                        if ((addedHandler == false)) {
+                if (!addedHandler) {
+                    lock (addedHandlerLockObject) {
+                        if (!addedHandler) {
                             global::XenonMKV.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
                         }
-                    }
-                    finally {
-                        global::System.Threading.Monitor.Exit(obj);
                     }
                 }
                 return defaultInstance;
